@@ -293,8 +293,9 @@ namespace pwmDemo
 
                     // Setting Checked raises CheckStateChanged, which would run EnablePWM and send
                     // a start mask to the module. Clearing the flag first makes EnablePWM return
-                    // early, so a read never writes back. pwmStartBit is also left unchanged, and
-                    // the next user toggle builds its mask from those stored bits.
+                    // early, so a read never writes back. pwmStartBit is set to match the box, so
+                    // the next user toggle builds its mask from what the module reported.
+                    pwmStartBit[i] = 1;
                     activated = false;
                     ckbApply[i].Checked = true;
                     // This sets the flag to true even if the form was never activated.
@@ -305,6 +306,7 @@ namespace pwmDemo
                     lbPWM[i].Text = "OFF";
                     lbPWM[i].BackColor = System.Drawing.Color.Gray;
 
+                    pwmStartBit[i] = 0;
                     activated = false;
                     ckbApply[i].Checked = false;
                     activated = true;
@@ -1224,6 +1226,7 @@ namespace pwmDemo
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(638, 455);
+            this.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular);
             this.Controls.Add(this.txtAddress);
             this.Controls.Add(this.btnRead);
             this.Controls.Add(this.btnSavePWM);
