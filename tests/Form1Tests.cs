@@ -24,8 +24,15 @@ namespace pwmDemo.Tests
             typeof(Form1).GetField("pwmStartBit", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new byte[8]);
             typeof(Form1).GetField("activated", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
             Environment.CurrentDirectory = folder;
+            bool active = false;
+            form.Activated += (s, e) => active = true;
             form.Show();
-            Application.DoEvents();
+            // The window manager activates the form, as it does for a user.
+            for (int i = 0; i < 50 && !active; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
             Set("txtPort", port);
         }
 
