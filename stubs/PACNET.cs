@@ -87,14 +87,14 @@ namespace PACNET
             public int[] count = new int[8];
             public int[] mode = new int[8];
             public int startMask;
+            public string file;
         }
 
         private static readonly Dictionary<string, Module> modules = new Dictionary<string, Module>();
 
         // Finds the module that the call reaches, or sets the error and gives null.
-        private static Module Reach(IntPtr handle, int place, out string name)
+        private static Module Reach(IntPtr handle, int place)
         {
-            name = null;
             int port;
             if (!UART.ports.TryGetValue(handle, out port))
             {
@@ -107,7 +107,7 @@ namespace PACNET
                 ErrHandling.Fail(ErrCode.TimeOut);
                 return null;
             }
-            name = "COM" + port + "-" + address + ".pwm";
+            string name = "COM" + port + "-" + address + ".pwm";
             Module module;
             if (!modules.TryGetValue(name, out module))
             {
@@ -117,16 +117,10 @@ namespace PACNET
             return module;
         }
 
-        private static Module Reach(IntPtr handle, int place)
-        {
-            string name;
-            return Reach(handle, place, out name);
-        }
-
         // Each line of the file: frequency, duty, burst count and mode of a channel; then the start mask.
         private static Module Load(string name)
         {
-            Module module = new Module();
+            Module module = new Module { file = name };
             string[] lines = File.Exists(name) ? File.ReadAllLines(name) : null;
             for (int i = 0; i < 8; i++)
             {
@@ -234,8 +228,7 @@ namespace PACNET
 
         public static bool SavePWMConfig(IntPtr handle, int place)
         {
-            string name;
-            Module module = Reach(handle, place, out name);
+            Module module = Reach(handle, place);
             if (module == null) return false;
             string[] lines = new string[9];
             for (int i = 0; i < 8; i++)
@@ -244,7 +237,7 @@ namespace PACNET
                     module.frequency[i], module.duty[i], module.count[i], module.mode[i]);
             }
             lines[8] = module.startMask.ToString(CultureInfo.InvariantCulture);
-            File.WriteAllLines(name, lines);
+            File.WriteAllLines(module.file, lines);
             return true;
         }
     }
