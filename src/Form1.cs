@@ -142,11 +142,21 @@ namespace pwmDemo
                 return;
             }
 
-            // The results of these three writes are not checked, and each ret is overwritten by
-            // the next. Only a failed frequency write stops the method and is shown to the user.
+            // A failed write stops the method and is shown to the user, as a failed frequency write
+            // is. With no mode chosen, none is sent and the module keeps the mode it holds.
             ret = PWM.SetPWMDuty(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), btnIndex, Convert.ToSingle(txtDuty[(int)btnIndex].Text));
-            ret = PWM.SetPWMPulseCount(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), btnIndex, Convert.ToInt32(txtCnt[(int)btnIndex].Text));
-            ret = PWM.SetPWMMode(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), btnIndex, cbMod[(int)btnIndex].SelectedIndex);
+            ret = ret && PWM.SetPWMPulseCount(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), btnIndex, Convert.ToInt32(txtCnt[(int)btnIndex].Text));
+            if (ret && cbMod[(int)btnIndex].SelectedIndex >= 0)
+            {
+                ret = PWM.SetPWMMode(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), btnIndex, cbMod[(int)btnIndex].SelectedIndex);
+            }
+            if (!ret)
+            {
+                uint errCode;
+                errCode = ErrHandling.GetLastError();
+                MessageBox.Show(((ErrCode)(int)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
+                return;
+            }
 
             // Reading the channel back makes the row show what the module holds rather than what
             // was typed.
@@ -194,6 +204,11 @@ namespace pwmDemo
             string sCOM;
             // With the default field values this builds "COM5:,9600".
             sCOM = "COM" + txtPort.Text + ":," + txtBaudrate.Text;
+            // A port that is still open is closed first, so its handle is not lost.
+            if (hPort != IntPtr.Zero && hPort != (IntPtr)(-1))
+            {
+                UART.Close(hPort);
+            }
             hPort = UART.Open(sCOM);
             // UART.Open signals failure with a handle of -1. hPort keeps that value, so later
             // calls pass it on.
@@ -208,6 +223,7 @@ namespace pwmDemo
         private void btnClose_Click(object sender, System.EventArgs e)
         {
             UART.Close(hPort);
+            hPort = IntPtr.Zero;
         }
 
         private void EnablePWM(object sender, System.EventArgs e)

@@ -20,9 +20,7 @@ namespace pwmDemo.Tests
 
         public Form1Tests()
         {
-            // Form1 keeps these in statics: each test starts them as a new run of the program does.
-            typeof(Form1).GetField("pwmStartBit", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new byte[8]);
-            typeof(Form1).GetField("activated", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+            NewRun();
             Environment.CurrentDirectory = folder;
             bool active = false;
             form.Activated += (s, e) => active = true;
@@ -39,6 +37,13 @@ namespace pwmDemo.Tests
         public void Dispose()
         {
             form.Close();
+        }
+
+        // Form1 keeps these in statics: each test starts them as a new run of the program does.
+        private static void NewRun()
+        {
+            typeof(Form1).GetField("pwmStartBit", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new byte[8]);
+            typeof(Form1).GetField("activated", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
         }
 
         private Control Get(string name)
@@ -142,6 +147,7 @@ namespace pwmDemo.Tests
             Tick(1, true);
             Tick(6, true);
             // Another start of the program finds the module running.
+            NewRun();
             using (Form1 again = new Form1())
             {
                 again.Show();
@@ -163,6 +169,12 @@ namespace pwmDemo.Tests
                     string.Concat(Enumerable.Range(0, 8).Select(i => ((CheckBox)again.Controls["ckEnPWM" + i]).Checked ? "T" : "F")));
                 Assert.Equal("ON OFF ON OFF OFF OFF OFF OFF",
                     string.Join(" ", Enumerable.Range(0, 8).Select(i => again.Controls["lbDI" + i].Text)));
+
+                // Starting one more channel leaves the ones that the read found running.
+                ((CheckBox)again.Controls["ckEnPWM2"]).CheckState = CheckState.Checked;
+                ((Button)again.Controls["btnRead"]).PerformClick();
+                Assert.Equal("OFF ON ON OFF OFF OFF ON OFF",
+                    string.Join(" ", Enumerable.Range(0, 8).Select(i => again.Controls["pwm" + i].Text)));
             }
         }
 
@@ -198,13 +210,14 @@ namespace pwmDemo.Tests
         }
 
         [Fact]
-        public void DutyOutOfRangeReadsBackWhatTheModuleHolds()
+        public void DutyOutOfRangeShowsTheErrorAndKeepsTheRow()
         {
             Click("btnOpen");
             Set("txtDuty1", "150");
-            Click("btnPWM1");
 
-            Assert.Equal("50.0", Get("txtDuty1").Text);
+            Assert.True(ShowsMessage(() => Click("btnPWM1")));
+            Assert.Equal((uint)ErrCode.OutOfRange, ErrHandling.GetLastError());
+            Assert.Equal("150", Get("txtDuty1").Text);
         }
 
         [Fact]
