@@ -131,30 +131,30 @@ namespace pwmDemo
 
             // Non-numeric address or frequency text throws a FormatException here, and nothing for
             // this channel is written.
-            ret = PWM.SetPWMFrequency(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), btnIndex, Convert.ToUInt32(txtHz[(int)btnIndex].Text));
+            ret = PWM.SetPWMFrequency(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), btnIndex, Convert.ToUInt32(txtHz[btnIndex].Text));
             if (!ret)
             {
                 uint errCode;
                 errCode = ErrHandling.GetLastError();
                 // An error code with no ErrCode name prints as its number, so the hex code is
                 // added either way.
-                MessageBox.Show(((ErrCode)(int)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
+                MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
                 return;
             }
 
             // A failed write stops the method and is shown to the user, as a failed frequency write
             // is. With no mode chosen, none is sent and the module keeps the mode it holds.
-            ret = PWM.SetPWMDuty(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), btnIndex, Convert.ToSingle(txtDuty[(int)btnIndex].Text));
-            ret = ret && PWM.SetPWMPulseCount(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), btnIndex, Convert.ToInt32(txtCnt[(int)btnIndex].Text));
-            if (ret && cbMod[(int)btnIndex].SelectedIndex >= 0)
+            ret = PWM.SetPWMDuty(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), btnIndex, Convert.ToSingle(txtDuty[btnIndex].Text));
+            ret = ret && PWM.SetPWMPulseCount(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), btnIndex, Convert.ToInt32(txtCnt[btnIndex].Text));
+            if (ret && cbMod[btnIndex].SelectedIndex >= 0)
             {
-                ret = PWM.SetPWMMode(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), btnIndex, cbMod[(int)btnIndex].SelectedIndex);
+                ret = PWM.SetPWMMode(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), btnIndex, cbMod[btnIndex].SelectedIndex);
             }
             if (!ret)
             {
                 uint errCode;
                 errCode = ErrHandling.GetLastError();
-                MessageBox.Show(((ErrCode)(int)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
+                MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
                 return;
             }
 
@@ -172,27 +172,27 @@ namespace pwmDemo
 
             uint nHz = 0;
             bool ret = false;
-            ret = PWM.GetPWMFrequency(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), chIndex, ref nHz);
+            ret = PWM.GetPWMFrequency(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), chIndex, ref nHz);
             if (!ret)
             {
                 uint errCode;
                 errCode = ErrHandling.GetLastError();
-                MessageBox.Show(((ErrCode)(int)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
+                MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
                 return;
             }
-            txtHz[(int)chIndex].Text = nHz.ToString();
+            txtHz[chIndex].Text = nHz.ToString();
             float fDuty = 0.0F;
             // get the duty of channel index
-            ret = PWM.GetPWMDuty(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), chIndex, ref fDuty);
+            ret = PWM.GetPWMDuty(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), chIndex, ref fDuty);
             // At least two integer digits and one decimal are kept, so 7.5 shows as "07.5".
-            txtDuty[(int)chIndex].Text = string.Format("{0:00.0}", fDuty);
+            txtDuty[chIndex].Text = string.Format("{0:00.0}", fDuty);
 
             int nCount = 0;
             // get the burst count of channel index
-            ret = PWM.GetPWMPulseCount(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), chIndex, ref nCount);
-            txtCnt[(int)chIndex].Text = nCount.ToString();
+            ret = PWM.GetPWMPulseCount(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), chIndex, ref nCount);
+            txtCnt[chIndex].Text = nCount.ToString();
             int nMode = 0;
-            ret = PWM.GetPWMMode(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), chIndex, ref nMode);
+            ret = PWM.GetPWMMode(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), chIndex, ref nMode);
             // The items are 0 for Burst Count and 1 for Continuos. A mode outside -1 to 1 makes
             // SelectedIndex throw.
             cbMod[chIndex].SelectedIndex = nMode;
@@ -216,7 +216,7 @@ namespace pwmDemo
             {
                 uint errCode;
                 errCode = ErrHandling.GetLastError();
-                MessageBox.Show(((ErrCode)(int)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
+                MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
             }
         }
         // Close COM
@@ -240,11 +240,11 @@ namespace pwmDemo
                 // choose enable or disable
                 if (ckb.Checked)
                 {
-                    pwmStartBit[(int)btnIndex] = 1;
+                    pwmStartBit[btnIndex] = 1;
                 }
                 else
                 {
-                    pwmStartBit[(int)btnIndex] = 0;
+                    pwmStartBit[btnIndex] = 0;
                 }
 
                 // calculate the value of enable bit
@@ -256,12 +256,12 @@ namespace pwmDemo
                     nEnable += (short)(pwmStartBit[i] << i);
                 }
 
-                ret = PWM.SetPWMStart(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), nEnable);
+                ret = PWM.SetPWMStart(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), nEnable);
                 if (!ret)
                 {
                     uint errCode;
                     errCode = ErrHandling.GetLastError();
-                    MessageBox.Show(((ErrCode)(int)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
+                    MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
                     return;
                 }
             }
@@ -269,12 +269,12 @@ namespace pwmDemo
         // Save PWM Configurations
         private void btnSavePWM_Click(object sender, System.EventArgs e)
         {
-            bool ret = PWM.SavePWMConfig(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)));
+            bool ret = PWM.SavePWMConfig(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)));
             if (!ret)
             {
                 uint errCode;
                 errCode = ErrHandling.GetLastError();
-                MessageBox.Show(((ErrCode)(int)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
+                MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
             }
         }
         // Read PWM Activated and DI
@@ -291,12 +291,12 @@ namespace pwmDemo
             byte[] diStatus = new byte[8];
             bool ret = false;
             // The library fills both 8-byte arrays, one byte per channel.
-            ret = PWM.GetPWMDIOStatus(hPort, PAC_IO.PAC_REMOTE_IO((int)Convert.ToInt16(txtAddress.Text)), pwmReadBit, diStatus);
+            ret = PWM.GetPWMDIOStatus(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), pwmReadBit, diStatus);
             if (!ret)
             {
                 uint errCode;
                 errCode = ErrHandling.GetLastError();
-                MessageBox.Show(((ErrCode)(int)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
+                MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
                 return;
             }
             for (int i = 0; i < 8; i++)
