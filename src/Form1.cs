@@ -122,20 +122,16 @@ namespace pwmDemo
             ComboBox[] cbMod = new ComboBox[8] { cboMode0, cboMode1, cboMode2, cboMode3, cboMode4, cboMode5, cboMode6, cboMode7 };
             TextBox[] txtCnt = new TextBox[8] { txtCnt0, txtCnt1, txtCnt2, txtCnt3, txtCnt4, txtCnt5, txtCnt6, txtCnt7 };
 
-            short btnIndex = 0;
             // The Tag of each Apply button holds its channel number, 0 to 7, and picks the row of
             // controls from the arrays above.
-            btnIndex = Int16.Parse(((Button)sender).Tag.ToString());
-
-            bool ret = false;
+            short btnIndex = Int16.Parse(((Button)sender).Tag.ToString());
 
             // Non-numeric address or frequency text throws a FormatException here, and nothing for
             // this channel is written.
-            ret = PWM.SetPWMFrequency(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), btnIndex, Convert.ToUInt32(txtHz[btnIndex].Text));
+            bool ret = PWM.SetPWMFrequency(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), btnIndex, Convert.ToUInt32(txtHz[btnIndex].Text));
             if (!ret)
             {
-                uint errCode;
-                errCode = ErrHandling.GetLastError();
+                uint errCode = ErrHandling.GetLastError();
                 // An error code with no ErrCode name prints as its number, so the hex code is
                 // added either way.
                 MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
@@ -152,8 +148,7 @@ namespace pwmDemo
             }
             if (!ret)
             {
-                uint errCode;
-                errCode = ErrHandling.GetLastError();
+                uint errCode = ErrHandling.GetLastError();
                 MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
                 return;
             }
@@ -171,12 +166,10 @@ namespace pwmDemo
             TextBox[] txtCnt = new TextBox[8] { txtCnt0, txtCnt1, txtCnt2, txtCnt3, txtCnt4, txtCnt5, txtCnt6, txtCnt7 };
 
             uint nHz = 0;
-            bool ret = false;
-            ret = PWM.GetPWMFrequency(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), chIndex, ref nHz);
+            bool ret = PWM.GetPWMFrequency(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), chIndex, ref nHz);
             if (!ret)
             {
-                uint errCode;
-                errCode = ErrHandling.GetLastError();
+                uint errCode = ErrHandling.GetLastError();
                 MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
                 return;
             }
@@ -201,9 +194,8 @@ namespace pwmDemo
         // Open COM
         private void btnOpen_Click(object sender, System.EventArgs e)
         {
-            string sCOM;
             // With the default field values this builds "COM5:,9600".
-            sCOM = "COM" + txtPort.Text + ":," + txtBaudrate.Text;
+            string sCOM = "COM" + txtPort.Text + ":," + txtBaudrate.Text;
             // A port that is still open is closed first, so its handle is not lost.
             if (hPort != IntPtr.Zero && hPort != (IntPtr)(-1))
             {
@@ -214,8 +206,7 @@ namespace pwmDemo
             // calls pass it on.
             if (hPort == (IntPtr)(-1))
             {
-                uint errCode;
-                errCode = ErrHandling.GetLastError();
+                uint errCode = ErrHandling.GetLastError();
                 MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
             }
         }
@@ -230,11 +221,9 @@ namespace pwmDemo
         {
             if (activated)
             {
-                short btnIndex = 0;
                 // The check box Tag is the channel number, the same as on the Apply buttons.
-                btnIndex = Int16.Parse(((CheckBox)sender).Tag.ToString());
+                short btnIndex = Int16.Parse(((CheckBox)sender).Tag.ToString());
 
-                bool ret = false;
                 CheckBox ckb = (CheckBox)sender;
                 short nEnable = 0;
                 // choose enable or disable
@@ -256,11 +245,10 @@ namespace pwmDemo
                     nEnable += (short)(pwmStartBit[i] << i);
                 }
 
-                ret = PWM.SetPWMStart(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), nEnable);
+                bool ret = PWM.SetPWMStart(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), nEnable);
                 if (!ret)
                 {
-                    uint errCode;
-                    errCode = ErrHandling.GetLastError();
+                    uint errCode = ErrHandling.GetLastError();
                     MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
                     return;
                 }
@@ -272,8 +260,7 @@ namespace pwmDemo
             bool ret = PWM.SavePWMConfig(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)));
             if (!ret)
             {
-                uint errCode;
-                errCode = ErrHandling.GetLastError();
+                uint errCode = ErrHandling.GetLastError();
                 MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
             }
         }
@@ -289,13 +276,11 @@ namespace pwmDemo
             CheckBox[] ckbApply = new CheckBox[8] { ckEnPWM0, ckEnPWM1, ckEnPWM2, ckEnPWM3, ckEnPWM4, ckEnPWM5, ckEnPWM6, ckEnPWM7 };
             byte[] pwmReadBit = new byte[8];
             byte[] diStatus = new byte[8];
-            bool ret = false;
             // The library fills both 8-byte arrays, one byte per channel.
-            ret = PWM.GetPWMDIOStatus(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), pwmReadBit, diStatus);
+            bool ret = PWM.GetPWMDIOStatus(hPort, PAC_IO.PAC_REMOTE_IO(Convert.ToInt16(txtAddress.Text)), pwmReadBit, diStatus);
             if (!ret)
             {
-                uint errCode;
-                errCode = ErrHandling.GetLastError();
+                uint errCode = ErrHandling.GetLastError();
                 MessageBox.Show(((ErrCode)errCode).ToString() + "\nError Code: 0x" + errCode.ToString("X"));
                 return;
             }
