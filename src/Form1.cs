@@ -222,18 +222,18 @@ namespace pwmDemo
             if (activated)
             {
                 // The check box Tag is the channel number, the same as on the Apply buttons.
-                short btnIndex = Int16.Parse(((CheckBox)sender).Tag.ToString());
+                short chIndex = Int16.Parse(((CheckBox)sender).Tag.ToString());
 
                 CheckBox ckb = (CheckBox)sender;
                 short nEnable = 0;
                 // choose enable or disable
                 if (ckb.Checked)
                 {
-                    pwmStartBit[btnIndex] = 1;
+                    pwmStartBit[chIndex] = 1;
                 }
                 else
                 {
-                    pwmStartBit[btnIndex] = 0;
+                    pwmStartBit[chIndex] = 0;
                 }
 
                 // calculate the value of enable bit
@@ -273,7 +273,7 @@ namespace pwmDemo
         {
             Label[] lbDI = new Label[8] { lbDI0, lbDI1, lbDI2, lbDI3, lbDI4, lbDI5, lbDI6, lbDI7 };
             Label[] lbPWM = new Label[8] { pwm0, pwm1, pwm2, pwm3, pwm4, pwm5, pwm6, pwm7 };
-            CheckBox[] ckbApply = new CheckBox[8] { ckEnPWM0, ckEnPWM1, ckEnPWM2, ckEnPWM3, ckEnPWM4, ckEnPWM5, ckEnPWM6, ckEnPWM7 };
+            CheckBox[] ckbEnable = new CheckBox[8] { ckEnPWM0, ckEnPWM1, ckEnPWM2, ckEnPWM3, ckEnPWM4, ckEnPWM5, ckEnPWM6, ckEnPWM7 };
             byte[] pwmReadBit = new byte[8];
             byte[] diStatus = new byte[8];
             // The library fills both 8-byte arrays, one byte per channel.
@@ -298,7 +298,7 @@ namespace pwmDemo
                     // the next user toggle builds its mask from what the module reported.
                     pwmStartBit[i] = 1;
                     activated = false;
-                    ckbApply[i].Checked = true;
+                    ckbEnable[i].Checked = true;
                     // This sets the flag to true even if the form was never activated.
                     activated = true;
                 }
@@ -309,7 +309,7 @@ namespace pwmDemo
 
                     pwmStartBit[i] = 0;
                     activated = false;
-                    ckbApply[i].Checked = false;
+                    ckbEnable[i].Checked = false;
                     activated = true;
                 }
 
